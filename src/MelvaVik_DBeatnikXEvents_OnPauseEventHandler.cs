@@ -1,0 +1,8 @@
+namespace MelvaVik {
+    
+    
+    /// <summary>
+    ///Represents the method that will handle the OnPause event of a MelvaVik._DBeatnikXEvents object.</summary>
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DBeatnikXEvents_OnPauseEventHandler();
+}
