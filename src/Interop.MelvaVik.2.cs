@@ -19,14 +19,14 @@ namespace MelvaVik
     }
     
     /// <summary>
-    /// Member interface that BeatnikX inherits. TypeLibType 16 is the FHidden flag, so type-library
-    /// browsers hide it. It carries no InterfaceType attribute, so the runtime treats it as dual.
-    /// Vtable slots then follow the declaration order below, which means members must not be
-    /// reordered, inserted or removed.
+    /// Dual copy of _DBeatnikX, the interface that BeatnikX inherits. TypeLibType 16 is the
+    /// FHidden flag, so type-library browsers hide it. It carries no InterfaceType attribute, so
+    /// the runtime treats it as dual. Vtable slots then follow the declaration order below, which
+    /// means members must not be reordered, inserted or removed.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("f6b938b9-66c3-11d1-95db-00a02433033f")]
-    public interface _DBeatnikX
+    public interface _DBeatnikXDual
     {
         
         /// <summary>
@@ -698,5 +698,24 @@ namespace MelvaVik
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+    }
+
+    public partial class BeatnikXClass
+    {
+
+        /// <summary>
+        /// The _DBeatnikXEvents_Event events, implemented by the runtime like the methods above.
+        /// </summary>
+        public virtual extern event _DBeatnikXEvents_OnReadyEventHandler OnReady;
+
+        public virtual extern event _DBeatnikXEvents_OnStopEventHandler OnStop;
+
+        public virtual extern event _DBeatnikXEvents_OnPlayEventHandler OnPlay;
+
+        public virtual extern event _DBeatnikXEvents_OnPauseEventHandler OnPause;
+
+        public virtual extern event _DBeatnikXEvents_OnMetaEventEventHandler OnMetaEvent;
+
+        public virtual extern event _DBeatnikXEvents_OnAudioEngagedChangeEventHandler OnAudioEngagedChange;
     }
 }

@@ -371,6 +371,25 @@ namespace MelvaVik
 			m_ConnectionPointContainer = (IConnectionPointContainer) container;
 		}
 		/// <summary>
+		/// Called by Dispose. Under the same lock as the accessors, every sink helper still in the
+		/// list is unadvised with its own cookie and the connection point is released, so nothing
+		/// stays advised on the control and the next add calls Init again.
+		/// </summary>
+		public void Finalize() {
+			lock(this) {
+				// No handler was added, or the last remove already released the connection point.
+				if (this.m_ConnectionPoint == null) {
+					return;
+				}
+				foreach (_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper in this.m_aEventSinkHelpers) {
+					this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(this.m_ConnectionPoint);
+				this.m_ConnectionPoint = null;
+				this.m_aEventSinkHelpers = null;
+			}
+		}
+		/// <summary>
 		/// _DBeatnikXEvents_EventProvider
 
 		/// </summary>
