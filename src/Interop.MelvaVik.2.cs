@@ -11,7 +11,7 @@ namespace MelvaVik
     /// FCanCreate flag, which marks the type as creatable.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("B384F118-18EE-11D1-95C8-00A024330339")]
+    [System.Runtime.InteropServices.GuidAttribute("B384F116-18EE-11D1-95C8-00A024330339")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(BeatnikXClass))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     public interface BeatnikX : _DBeatnikX
