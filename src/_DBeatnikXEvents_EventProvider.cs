@@ -28,9 +28,9 @@ namespace MelvaVik
 		private void Init() {
 			IConnectionPoint pConnectionPoint = null;
 			// Interface ID of the event interface whose connection point is looked up.
-			Guid iid = new Guid(new byte[] { 23, 241, 132, 179, 238, 24, 209, 17, 149, 200, 0, 160, 36, 51, 3, 57 });
+			Guid iid = typeof(_DBeatnikXEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+			this.m_ConnectionPoint = pConnectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
    
@@ -50,7 +50,7 @@ namespace MelvaVik
 					int pdwCookie = 0;
 						// Each subscription gets its own sink and cookie. If Advise throws, the
 						// helper is never added to the list, so the list holds only advised sinks.
-						this.m_ConnectionPoint.Advise((object)_DBeatnikXEvents_SinkHelper, out pdwCookie);
+						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
 					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
 					_DBeatnikXEvents_SinkHelper.m_OnReadyDelegate = value;
 					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
@@ -117,7 +117,7 @@ namespace MelvaVik
 					}
 					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise((object)_DBeatnikXEvents_SinkHelper, out pdwCookie);
+						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
 					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
 					_DBeatnikXEvents_SinkHelper.m_OnStopDelegate = value;
 					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
@@ -169,7 +169,7 @@ namespace MelvaVik
 					}
 					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise((object)_DBeatnikXEvents_SinkHelper, out pdwCookie);
+						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
 					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
 					_DBeatnikXEvents_SinkHelper.m_OnPlayDelegate = value;
 					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
@@ -221,7 +221,7 @@ namespace MelvaVik
 					}
 					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise((object)_DBeatnikXEvents_SinkHelper, out pdwCookie);
+						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
 					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
 					_DBeatnikXEvents_SinkHelper.m_OnPauseDelegate = value;
 					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
@@ -273,7 +273,7 @@ namespace MelvaVik
 					}
 					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise((object)_DBeatnikXEvents_SinkHelper, out pdwCookie);
+						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
 					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
 					_DBeatnikXEvents_SinkHelper.m_OnMetaEventDelegate = value;
 					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
@@ -325,7 +325,7 @@ namespace MelvaVik
 					}
 					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise((object)_DBeatnikXEvents_SinkHelper, out pdwCookie);
+						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
 					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
 					_DBeatnikXEvents_SinkHelper.m_OnAudioEngagedChangeDelegate = value;
 					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
