@@ -46,14 +46,14 @@ namespace MelvaVik
 					if (this.m_ConnectionPoint == null) {
 						this.Init();
 					}
-					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
+					_DBeatnikXEvents_SinkHelper sinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
 						// Each subscription gets its own sink and cookie. If Advise throws, the
 						// helper is never added to the list, so the list holds only advised sinks.
-						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
-					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_DBeatnikXEvents_SinkHelper.m_OnReadyDelegate = value;
-					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
+						this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_OnReadyDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
            
 				}
 			}
@@ -65,23 +65,23 @@ namespace MelvaVik
 						return;
 					}
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					// An empty list also returns at once, since the do-while body would otherwise
 					// index an empty list.
 					if (0 >= count) {
 						return;
 					}
 					do {
-						_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[num];
+						_DBeatnikXEvents_SinkHelper sinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[index];
 						// A helper only matches on the delegate slot for this event, so a helper
 						// added for another event is never removed here. Only the first equal
 						// delegate is removed; adding the same handler twice needs two removes.
-						if (_DBeatnikXEvents_SinkHelper.m_OnReadyDelegate != null && _DBeatnikXEvents_SinkHelper.m_OnReadyDelegate.Equals(value)) {
-							this.m_aEventSinkHelpers.RemoveAt(num);
+						if (sinkHelper.m_OnReadyDelegate != null && sinkHelper.m_OnReadyDelegate.Equals(value)) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
 							// Unadvise needs the cookie that Advise returned for this helper.
 							// Removing the helper from the list first means it is gone from the
 							// list even if Unadvise throws.
-							this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// count was read before RemoveAt, so a value of 1 means this call just
 							// emptied the list. Only then is the connection point released and
 							// both fields set to null, which makes the next add of any event call
@@ -95,8 +95,8 @@ namespace MelvaVik
 							// stale count are never used.
 							break;
 						}
-						num++;
-					} while (num < count);
+						index++;
+					} while (index < count);
            
 				}
 			}
@@ -115,12 +115,12 @@ namespace MelvaVik
 					if (this.m_ConnectionPoint == null) {
 						this.Init();
 					}
-					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
+					_DBeatnikXEvents_SinkHelper sinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
-					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_DBeatnikXEvents_SinkHelper.m_OnStopDelegate = value;
-					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
+						this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_OnStopDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
            
 				}
 			}
@@ -131,15 +131,15 @@ namespace MelvaVik
 						return;
 					}
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 >= count) {
 						return;
 					}
 					do {
-						_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[num];
-						if (_DBeatnikXEvents_SinkHelper.m_OnStopDelegate != null && _DBeatnikXEvents_SinkHelper.m_OnStopDelegate.Equals(value)) {
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+						_DBeatnikXEvents_SinkHelper sinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+						if (sinkHelper.m_OnStopDelegate != null && sinkHelper.m_OnStopDelegate.Equals(value)) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1) {
 							Marshal.ReleaseComObject(this.m_ConnectionPoint);
 							this.m_ConnectionPoint = null;
@@ -147,8 +147,8 @@ namespace MelvaVik
 							}
 							break;
 						}
-						num++;
-					} while (num < count);
+						index++;
+					} while (index < count);
            
 				}
 			}
@@ -167,12 +167,12 @@ namespace MelvaVik
 					if (this.m_ConnectionPoint == null) {
 						this.Init();
 					}
-					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
+					_DBeatnikXEvents_SinkHelper sinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
-					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_DBeatnikXEvents_SinkHelper.m_OnPlayDelegate = value;
-					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
+						this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_OnPlayDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
            
 				}
 			}
@@ -183,15 +183,15 @@ namespace MelvaVik
 						return;
 					}
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 >= count) {
 						return;
 					}
 					do {
-						_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[num];
-						if (_DBeatnikXEvents_SinkHelper.m_OnPlayDelegate != null && _DBeatnikXEvents_SinkHelper.m_OnPlayDelegate.Equals(value)) {
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+						_DBeatnikXEvents_SinkHelper sinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+						if (sinkHelper.m_OnPlayDelegate != null && sinkHelper.m_OnPlayDelegate.Equals(value)) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1) {
 							Marshal.ReleaseComObject(this.m_ConnectionPoint);
 							this.m_ConnectionPoint = null;
@@ -199,8 +199,8 @@ namespace MelvaVik
 							}
 							break;
 						}
-						num++;
-					} while (num < count);
+						index++;
+					} while (index < count);
            
 				}
 			}
@@ -219,12 +219,12 @@ namespace MelvaVik
 					if (this.m_ConnectionPoint == null) {
 						this.Init();
 					}
-					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
+					_DBeatnikXEvents_SinkHelper sinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
-					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_DBeatnikXEvents_SinkHelper.m_OnPauseDelegate = value;
-					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
+						this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_OnPauseDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
            
 				}
 			}
@@ -235,15 +235,15 @@ namespace MelvaVik
 						return;
 					}
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 >= count) {
 						return;
 					}
 					do {
-						_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[num];
-						if (_DBeatnikXEvents_SinkHelper.m_OnPauseDelegate != null && _DBeatnikXEvents_SinkHelper.m_OnPauseDelegate.Equals(value)) {
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+						_DBeatnikXEvents_SinkHelper sinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+						if (sinkHelper.m_OnPauseDelegate != null && sinkHelper.m_OnPauseDelegate.Equals(value)) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1) {
 							Marshal.ReleaseComObject(this.m_ConnectionPoint);
 							this.m_ConnectionPoint = null;
@@ -251,8 +251,8 @@ namespace MelvaVik
 							}
 							break;
 						}
-						num++;
-					} while (num < count);
+						index++;
+					} while (index < count);
            
 				}
 			}
@@ -271,12 +271,12 @@ namespace MelvaVik
 					if (this.m_ConnectionPoint == null) {
 						this.Init();
 					}
-					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
+					_DBeatnikXEvents_SinkHelper sinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
-					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_DBeatnikXEvents_SinkHelper.m_OnMetaEventDelegate = value;
-					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
+						this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_OnMetaEventDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
            
 				}
 			}
@@ -287,15 +287,15 @@ namespace MelvaVik
 						return;
 					}
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 >= count) {
 						return;
 					}
 					do {
-						_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[num];
-						if (_DBeatnikXEvents_SinkHelper.m_OnMetaEventDelegate != null && _DBeatnikXEvents_SinkHelper.m_OnMetaEventDelegate.Equals(value)) {
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+						_DBeatnikXEvents_SinkHelper sinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+						if (sinkHelper.m_OnMetaEventDelegate != null && sinkHelper.m_OnMetaEventDelegate.Equals(value)) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1) {
 							Marshal.ReleaseComObject(this.m_ConnectionPoint);
 							this.m_ConnectionPoint = null;
@@ -303,8 +303,8 @@ namespace MelvaVik
 							}
 							break;
 						}
-						num++;
-					} while (num < count);
+						index++;
+					} while (index < count);
            
 				}
 			}
@@ -323,12 +323,12 @@ namespace MelvaVik
 					if (this.m_ConnectionPoint == null) {
 						this.Init();
 					}
-					_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = new _DBeatnikXEvents_SinkHelper();
+					_DBeatnikXEvents_SinkHelper sinkHelper = new _DBeatnikXEvents_SinkHelper();
 					int pdwCookie = 0;
-						this.m_ConnectionPoint.Advise(_DBeatnikXEvents_SinkHelper, out pdwCookie);
-					_DBeatnikXEvents_SinkHelper.m_dwCookie = pdwCookie;
-					_DBeatnikXEvents_SinkHelper.m_OnAudioEngagedChangeDelegate = value;
-					this.m_aEventSinkHelpers.Add(_DBeatnikXEvents_SinkHelper);
+						this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
+					sinkHelper.m_dwCookie = pdwCookie;
+					sinkHelper.m_OnAudioEngagedChangeDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
            
 				}
 			}
@@ -339,15 +339,15 @@ namespace MelvaVik
 						return;
 					}
 					int count = this.m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 >= count) {
 						return;
 					}
 					do {
-						_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[num];
-						if (_DBeatnikXEvents_SinkHelper.m_OnAudioEngagedChangeDelegate != null && _DBeatnikXEvents_SinkHelper.m_OnAudioEngagedChangeDelegate.Equals(value)) {
-							this.m_aEventSinkHelpers.RemoveAt(num);
-							this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+						_DBeatnikXEvents_SinkHelper sinkHelper = (_DBeatnikXEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+						if (sinkHelper.m_OnAudioEngagedChangeDelegate != null && sinkHelper.m_OnAudioEngagedChangeDelegate.Equals(value)) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1) {
 							Marshal.ReleaseComObject(this.m_ConnectionPoint);
 							this.m_ConnectionPoint = null;
@@ -355,8 +355,8 @@ namespace MelvaVik
 							}
 							break;
 						}
-						num++;
-					} while (num < count);
+						index++;
+					} while (index < count);
            
 				}
 			}
@@ -381,8 +381,8 @@ namespace MelvaVik
 				if (this.m_ConnectionPoint == null) {
 					return;
 				}
-				foreach (_DBeatnikXEvents_SinkHelper _DBeatnikXEvents_SinkHelper in this.m_aEventSinkHelpers) {
-					this.m_ConnectionPoint.Unadvise(_DBeatnikXEvents_SinkHelper.m_dwCookie);
+				foreach (_DBeatnikXEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+					this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 				}
 				Marshal.ReleaseComObject(this.m_ConnectionPoint);
 				this.m_ConnectionPoint = null;
