@@ -58,9 +58,9 @@ namespace MelvaVik {
         /// <summary>
         /// Both strings pass through unchanged, including null.
         /// </summary>
-        public void OnMetaEvent(string a, string b) {
+        public void OnMetaEvent(string @event, string text) {
             if ((this.m_OnMetaEventDelegate != null)) {
-                this.m_OnMetaEventDelegate(a, b);
+                this.m_OnMetaEventDelegate(@event, text);
             }
         }
         
