@@ -13,7 +13,7 @@ namespace MelvaVik
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B384F116-18EE-11D1-95C8-00A024330339")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(BeatnikXClass))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public interface BeatnikX : _DBeatnikX
     {
     }
@@ -24,7 +24,7 @@ namespace MelvaVik
     /// the runtime treats it as dual. Vtable slots then follow the declaration order below, which
     /// means members must not be reordered, inserted or removed.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("f6b938b9-66c3-11d1-95db-00a02433033f")]
     public interface _DBeatnikXDual
     {
@@ -340,7 +340,7 @@ namespace MelvaVik
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("MelvaVik._DBeatnikXEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.GuidAttribute("B384F118-18EE-11D1-95C8-00A024330339")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public partial class BeatnikXClass : _DBeatnikX, BeatnikX, _DBeatnikXEvents_Event

@@ -5,9 +5,9 @@ namespace MelvaVik {
     /// <summary>
     ///The _DBeatnikX interface.</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("B384F116-18EE-11D1-95C8-00A024330339")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(0x1010)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DBeatnikX {
         
         /// <summary>
@@ -471,9 +471,9 @@ namespace MelvaVik {
     /// <summary>
     ///The _DBeatnikXEvents interface.</summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("B384F117-18EE-11D1-95C8-00A024330339")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(0x1000)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _DBeatnikXEvents {
         
         /// <summary>
