@@ -26,11 +26,9 @@ namespace MelvaVik
 		/// a fresh connection point and an empty helper list.
 		/// </summary>
 		private void Init() {
-			IConnectionPoint pConnectionPoint = null;
 			// Interface ID of the event interface whose connection point is looked up.
 			Guid iid = typeof(_DBeatnikXEvents).GUID;
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pConnectionPoint);
-			this.m_ConnectionPoint = pConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
    
